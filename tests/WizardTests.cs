@@ -80,11 +80,16 @@ namespace installer2.Tests
             return text;
         }
 
-        private void InstallOnto()
+        private void OpenAtInstall()
         {
             this.Open();
             this.Click("NextBtn");
             this.Click("NextBtn");
+        }
+
+        private void InstallOnto()
+        {
+            this.OpenAtInstall();
             Assert.Null(this.ClickAndAnswer("NextBtn", "OK"));
             Assert.Equal("Finish", this.Page);
         }
@@ -184,9 +189,7 @@ namespace installer2.Tests
             File.AppendAllText(exe, "changed");
             byte[] changed = File.ReadAllBytes(exe);
 
-            this.Open();
-            this.Click("NextBtn");
-            this.Click("NextBtn");
+            this.OpenAtInstall();
             Assert.StartsWith("Solvotro 2 Go is already installed", this.ClickAndAnswer("NextBtn", "No"));
             Assert.Equal("Install", this.Page);
             Assert.Equal(changed, File.ReadAllBytes(exe));
@@ -202,9 +205,7 @@ namespace installer2.Tests
             string drive = this.Drive("STICK");
             // xunit.core's file version is 2.9.3, above the installer's 1.0.0.0.
             File.Copy(typeof(FactAttribute).Assembly.Location, Path.Combine(drive, "Solvotro2Go.exe"));
-            this.Open();
-            this.Click("NextBtn");
-            this.Click("NextBtn");
+            this.OpenAtInstall();
             Assert.StartsWith("A newer version of Solvotro 2 Go", this.ClickAndAnswer("NextBtn", "No"));
             Assert.Equal("Install", this.Page);
         }
@@ -213,9 +214,7 @@ namespace installer2.Tests
         public void InstallWithNoRowSelectedWarnsAndStays()
         {
             this.Drive("STICK");
-            this.Open();
-            this.Click("NextBtn");
-            this.Click("NextBtn");
+            this.OpenAtInstall();
             this.Get<ListView>("UsbDeviceList").SelectedItems.Clear();
             Assert.Equal("Please select a USB device to install Solvotro 2 Go", this.ClickAndAnswer("NextBtn", "OK"));
             Assert.Equal("Install", this.Page);
@@ -225,9 +224,7 @@ namespace installer2.Tests
         public void AFailedWriteShowsErrorAndStays()
         {
             string drive = this.Drive("STICK");
-            this.Open();
-            this.Click("NextBtn");
-            this.Click("NextBtn");
+            this.OpenAtInstall();
             Directory.Delete(drive);
             Assert.Equal("Error", this.ClickAndAnswer("NextBtn", "OK"));
             Assert.Equal("Install", this.Page);
