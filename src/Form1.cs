@@ -183,39 +183,40 @@ namespace installer2
           
             // The chain runs disk drive, then partition, then logical disk, then volume details;
             // SCSI drives are listed as well as USB.
-            foreach (ManagementObject diskDriveObject in new ManagementObjectSearcher(
-                "select DeviceID, Model from Win32_DiskDrive where InterfaceType ='USB' or InterfaceType ='SCSI'")
-                .Get())
+            using (ManagementObjectSearcher diskDriveSearcher = new ManagementObjectSearcher(
+                "select DeviceID, Model from Win32_DiskDrive where InterfaceType ='USB' or InterfaceType ='SCSI'"))
+            using (ManagementObjectCollection diskDrives = diskDriveSearcher.Get())
+            foreach (ManagementObject diskDriveObject in diskDrives)
             {
                 // Braces are doubled because String.Format would read a single brace as a
                 // placeholder; "{{" yields a literal "{".
-                ManagementObjectSearcher searcher1 = new ManagementObjectSearcher(String.Format(
+                using (ManagementObjectSearcher searcher1 = new ManagementObjectSearcher(String.Format(
                 "associators of {{Win32_DiskDrive.DeviceID='{0}'}} where AssocClass = Win32_DiskDriveToDiskPartition",
-                diskDriveObject["DeviceID"]));
-
+                diskDriveObject["DeviceID"])))
                 // The breaks below stop after the first partition and first logical disk, so each
                 // disk gives at most one list entry.
-                foreach (ManagementObject partitionObject in searcher1.Get())
+                using (ManagementObjectCollection partitions = searcher1.Get())
+                foreach (ManagementObject partitionObject in partitions)
                 {
                     if (partitionObject == null)
                         break;
 
                     // get logical disk based on partition object
-                    ManagementObjectSearcher searcher2 = new ManagementObjectSearcher(String.Format(
+                    using (ManagementObjectSearcher searcher2 = new ManagementObjectSearcher(String.Format(
                     "associators of {{Win32_DiskPartition.DeviceID='{0}'}} where AssocClass = Win32_LogicalDiskToPartition",
-                    partitionObject["DeviceID"]));
-
-                    foreach (ManagementObject logicalDiskObject in searcher2.Get())
+                    partitionObject["DeviceID"])))
+                    using (ManagementObjectCollection logicalDisks = searcher2.Get())
+                    foreach (ManagementObject logicalDiskObject in logicalDisks)
                     {
 
                         if (logicalDiskObject == null)
                             break;
 
                         // list volumes
-                        var searcher = new ManagementObjectSearcher(String.Format(
-                        "select FreeSpace, Size, VolumeName from Win32_LogicalDisk where Name='{0}'", logicalDiskObject["Name"]));
-
-                        foreach (ManagementObject objValue in searcher.Get())
+                        using (var searcher = new ManagementObjectSearcher(String.Format(
+                        "select FreeSpace, Size, VolumeName from Win32_LogicalDisk where Name='{0}'", logicalDiskObject["Name"])))
+                        using (ManagementObjectCollection volumes = searcher.Get())
+                        foreach (ManagementObject objValue in volumes)
                         {
 
                             // For drive letter "E:" and volume "DATA" the row reads "E:(DATA)",
@@ -286,14 +287,14 @@ namespace installer2
             else if (bytes >= 1)
             {
                 decimal ret = (decimal)bytes / (decimal)(Math.Pow(1024, 1));
-                return ret.ToString("#,### KB");
+                return ret.ToString("#,##0 KB");
             }
             else if (bytes < 0)
             {
                 return "";
             }
             else
-                return bytes.ToString("#,### B");
+                return bytes.ToString("#,##0 B");
         }
 
        
