@@ -98,7 +98,7 @@ namespace installer2
             this.CancelBtn.Text = "Cancel";
             this.CancelBtn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CancelBtn.UseVisualStyleBackColor = true;
-            this.CancelBtn.Click += new System.EventHandler(this.button1_Click_1);
+            this.CancelBtn.Click += new System.EventHandler(this.CancelBtn_Click);
             // 
             // BackBtn
             // 

@@ -443,7 +443,7 @@ namespace installer2
             this.Previous();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void CancelBtn_Click(object sender, EventArgs e)
         {
             // Environment.Exit ends the process at once, without the form's closing events.
             Environment.Exit(0);
