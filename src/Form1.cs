@@ -190,22 +190,22 @@ namespace installer2
             {
                 // Braces are doubled because String.Format would read a single brace as a
                 // placeholder; "{{" yields a literal "{".
-                using (ManagementObjectSearcher searcher1 = new ManagementObjectSearcher(String.Format(
+                using (ManagementObjectSearcher partitionSearcher = new ManagementObjectSearcher(String.Format(
                 "associators of {{Win32_DiskDrive.DeviceID='{0}'}} where AssocClass = Win32_DiskDriveToDiskPartition",
                 diskDriveObject["DeviceID"])))
                 // The breaks below stop after the first partition and first logical disk, so each
                 // disk gives at most one list entry.
-                using (ManagementObjectCollection partitions = searcher1.Get())
+                using (ManagementObjectCollection partitions = partitionSearcher.Get())
                 foreach (ManagementObject partitionObject in partitions)
                 {
                     if (partitionObject == null)
                         break;
 
                     // get logical disk based on partition object
-                    using (ManagementObjectSearcher searcher2 = new ManagementObjectSearcher(String.Format(
+                    using (ManagementObjectSearcher logicalDiskSearcher = new ManagementObjectSearcher(String.Format(
                     "associators of {{Win32_DiskPartition.DeviceID='{0}'}} where AssocClass = Win32_LogicalDiskToPartition",
                     partitionObject["DeviceID"])))
-                    using (ManagementObjectCollection logicalDisks = searcher2.Get())
+                    using (ManagementObjectCollection logicalDisks = logicalDiskSearcher.Get())
                     foreach (ManagementObject logicalDiskObject in logicalDisks)
                     {
 
@@ -213,20 +213,20 @@ namespace installer2
                             break;
 
                         // list volumes
-                        using (var searcher = new ManagementObjectSearcher(String.Format(
+                        using (var volumeSearcher = new ManagementObjectSearcher(String.Format(
                         "select FreeSpace, Size, VolumeName from Win32_LogicalDisk where Name='{0}'", logicalDiskObject["Name"])))
-                        using (ManagementObjectCollection volumes = searcher.Get())
-                        foreach (ManagementObject objValue in volumes)
+                        using (ManagementObjectCollection volumes = volumeSearcher.Get())
+                        foreach (ManagementObject volumeObject in volumes)
                         {
 
                             // For drive letter "E:" and volume "DATA" the row reads "E:(DATA)",
                             // while the Tag keeps "E:" as the install root.
                             string logName = logicalDiskObject["Name"].ToString();
                             string devModel = diskDriveObject["Model"].ToString();
-                            string volName = objValue["VolumeName"].ToString();
+                            string volName = volumeObject["VolumeName"].ToString();
 
-                            ulong FreeSpace = (ulong)objValue["FreeSpace"];
-                            ulong Size = (ulong)objValue["Size"];
+                            ulong FreeSpace = (ulong)volumeObject["FreeSpace"];
+                            ulong Size = (ulong)volumeObject["Size"];
 
                             string nameString = string.Empty;
 
