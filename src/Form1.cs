@@ -328,12 +328,12 @@ namespace installer2
         {
             bool result = false;
             
-            string sPath1 = sPath;
-            string sPath2 = sPath;
+            string sLauncherPath = sPath;
+            string sSharedUIPath = sPath;
             // Files go to the drive root: "E:" becomes "E:\Solvotro2Go.exe".
             sPath += @"\" + "Solvotro2Go.exe";
-            sPath1 += @"\" + "K2Launcher.exe";
-            sPath2 += @"\" + "SharedUI.dll";
+            sLauncherPath += @"\" + "K2Launcher.exe";
+            sSharedUIPath += @"\" + "SharedUI.dll";
             // Launch and shortcut both use this path, so it must name the executable, not the
             // folder.
             this._installedPath = sPath; // save in case of desktop shortcut
@@ -344,11 +344,11 @@ namespace installer2
             {
                 FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(this._installedPath);
                 Assembly asm = Assembly.GetExecutingAssembly();
-                FileVersionInfo exerVersionInfo = FileVersionInfo.GetVersionInfo(asm.Location);
+                FileVersionInfo installerVersionInfo = FileVersionInfo.GetVersionInfo(asm.Location);
 
                 // Only the major version is compared; an equal or lower one gets the plain
                 // overwrite prompt. Answering No in either case returns false.
-                if (versionInfo.FileMajorPart > exerVersionInfo.FileMajorPart)
+                if (versionInfo.FileMajorPart > installerVersionInfo.FileMajorPart)
                 {
                     if (MessageBox.Show("A newer version of Solvotro 2 Go is already installed on the selected USB drive. Would you like to overwrite the existing version?", 
                         "Solvotro 2 Go", 
@@ -374,25 +374,25 @@ namespace installer2
             {   
                 // overwite resource file
                   
-                if (File.Exists(sPath1))
+                if (File.Exists(sLauncherPath))
                 {
                     // An earlier install left these two files read-only, hidden and system, and
                     // WriteAllBytes cannot overwrite a read-only file, so they are reset first.
-                    File.SetAttributes(sPath1, FileAttributes.Normal);
+                    File.SetAttributes(sLauncherPath, FileAttributes.Normal);
                 } 
                 
-                if (File.Exists(sPath2))
+                if (File.Exists(sSharedUIPath))
                 {
-                    File.SetAttributes(sPath2, FileAttributes.Normal);
+                    File.SetAttributes(sSharedUIPath, FileAttributes.Normal);
                 } 
 
                 File.WriteAllBytes(sPath, installer2.Properties.Resources.Solvotro2Go);
-                File.WriteAllBytes(sPath1, installer2.Properties.Resources.K2Launcher);
-                File.WriteAllBytes(sPath2, installer2.Properties.Resources.SharedUI);
+                File.WriteAllBytes(sLauncherPath, installer2.Properties.Resources.K2Launcher);
+                File.WriteAllBytes(sSharedUIPath, installer2.Properties.Resources.SharedUI);
                 // These attributes are applied only after all writes, since read-only set earlier
                 // would block the write. The executable stays visible.
-                File.SetAttributes(sPath2,FileAttributes.System | FileAttributes.ReadOnly | FileAttributes.Hidden);
-                File.SetAttributes(sPath1,FileAttributes.System | FileAttributes.ReadOnly | FileAttributes.Hidden);
+                File.SetAttributes(sSharedUIPath,FileAttributes.System | FileAttributes.ReadOnly | FileAttributes.Hidden);
+                File.SetAttributes(sLauncherPath,FileAttributes.System | FileAttributes.ReadOnly | FileAttributes.Hidden);
 
                 result = true;
             }
