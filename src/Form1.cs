@@ -36,8 +36,7 @@ namespace installer2
             // This must run before UpdateWizard below, because the Welcome branch decides from
             // _numberOfAvailableDevices whether Next is usable.
             this.DetectDevices();
-            string rftLicenceAgreement = installer2.Properties.Resources.K2R_END_USER_LICENSE_AGREEMENT;
-            LicenceAgreement.Rtf = rftLicenceAgreement;
+            LicenceAgreement.Rtf = installer2.Properties.Resources.K2R_END_USER_LICENSE_AGREEMENT;
             // The designer sets SizeMode to Fixed, so a 0 by 1 item size collapses the tab strip
             // and pages change only through SelectedTab in UpdateWizard.
             tabControl1.ItemSize = new Size(0, 1);
@@ -228,10 +227,8 @@ namespace installer2
                             ulong FreeSpace = (ulong)volumeObject["FreeSpace"];
                             ulong Size = (ulong)volumeObject["Size"];
 
-                            string nameString = string.Empty;
-
                             // Build the name string
-                            nameString = string.Format("{0}({1})", logName, volName);
+                            string nameString = string.Format("{0}({1})", logName, volName);
 
                             // define the item to be added to the list
                             ListViewItem item = new ListViewItem(nameString);
